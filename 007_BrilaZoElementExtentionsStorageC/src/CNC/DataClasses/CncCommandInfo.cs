@@ -1,0 +1,62 @@
+using System.ComponentModel;
+
+namespace BrilaZo.ElementExtentions.StorageClasses.CNC.DataClasses {
+    public class CncCommandInfo : INotifyPropertyChanged {
+        private CncCommand command;
+        private double commandLength;
+        private double dimensionFromStartEnd;
+
+        private double commandTolerance;
+
+        /// <summary>
+        /// Empty by default so a parameterless instance has no null code; the setter still accepts
+        /// null.
+        /// </summary>
+        private string commandCode = "";
+
+        /// <summary>
+        /// Leaves the command at its default and all numbers at zero.
+        /// </summary>
+        public CncCommandInfo() {
+        }
+
+        /// <summary>
+        /// Stores the arguments unchecked, so negative or zero values and a null code pass through
+        /// unchanged.
+        /// </summary>
+        public CncCommandInfo(CncCommand command, string commandCode, double dimensionFromStartEnd, double commandLength, double commandTolerance) {
+            this.command = command;
+            this.commandCode = commandCode;
+            this.dimensionFromStartEnd = dimensionFromStartEnd;
+            this.commandLength = commandLength;
+            this.commandTolerance = commandTolerance;
+        }
+
+        public CncCommand Command {
+            get => command;
+            set => command = value;
+        }
+
+        public string CommandCode {
+            get => commandCode;
+            set => commandCode = value;
+        }
+
+        public double DimensionFromStartEnd {
+            get => dimensionFromStartEnd;
+            set => dimensionFromStartEnd = value;
+        }
+
+        public double CommandTolerance {
+            get => commandTolerance;
+            set => commandTolerance = value;
+        }
+
+        public double CommandLength {
+            get => commandLength;
+            set => commandLength = value;
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+    }
+} 
