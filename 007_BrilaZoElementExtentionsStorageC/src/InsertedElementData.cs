@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BrilaZo.Utilities;
 using Autodesk.Revit.Creation;
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;

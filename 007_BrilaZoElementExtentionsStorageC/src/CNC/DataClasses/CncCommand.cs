@@ -1,0 +1,4 @@
+namespace BrilaZo.ElementExtentions.StorageClasses.CNC.DataClasses {
+    public enum CncCommand {
+    }
+}

@@ -1,0 +1,4 @@
+namespace BrilaZo.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement {
+}

@@ -1,0 +1,7 @@
+namespace BrilaZo.GeometryAnalyzer.Models;
+
+public class CutInfo {
+}
+
+public class FaceInfo {
+}

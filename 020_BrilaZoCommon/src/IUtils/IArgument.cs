@@ -1,0 +1,6 @@
+namespace BrilaZo.Common.IUtils;
+
+public interface IArgument<T>
+{
+    T Value { get; }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the rest of Revit's API that the parts name: Revit is a CAD host and is not rebuilt here.
+
+namespace Autodesk.Revit.ApplicationServices
+{
+    public class Application
+    {
+    }
+}
+
+namespace Autodesk.Revit.Creation
+{
+    public class Document
+    {
+    }
+}
+
+namespace Autodesk.Revit.Attributes
+{
+    public enum TransactionMode
+    {
+        Manual,
+        ReadOnly
+    }
+}
+
+namespace Autodesk.Revit.UI
+{
+    public static class TaskDialog
+    {
+    }
+}
