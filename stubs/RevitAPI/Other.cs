@@ -27,5 +27,9 @@ namespace Autodesk.Revit.UI
 {
     public static class TaskDialog
     {
+        /// <summary>
+        /// Revit shows a dialog; the stand-in writes the message out.
+        /// </summary>
+        public static void Show(string title, string mainInstruction) => Console.WriteLine($"{title}: {mainInstruction}");
     }
 }

@@ -1,0 +1,9 @@
+namespace BrilaZo.BimCore.Enums;
+
+/// <summary>
+/// Where a parameter's value comes from.
+/// </summary>
+public enum ParameterSource
+{
+    CalculatedParameter
+}

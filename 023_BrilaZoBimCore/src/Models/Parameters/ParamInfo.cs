@@ -1,0 +1,26 @@
+using Autodesk.Revit.DB;
+using BrilaZo.BimCore.Enums;
+
+namespace BrilaZo.BimCore.Models.Parameters;
+
+/// <summary>
+/// A parameter as a list shows it: its uid, caption, source and storage type.
+/// </summary>
+public class ParamInfo
+{
+    public ParamInfo()
+    {
+    }
+
+    public ParamInfo(string uid, string name)
+    {
+        Uid = uid;
+        Name = name;
+    }
+
+    public string Uid { get; set; }
+    public string Name { get; set; }
+    public ParameterSource Source { get; set; }
+    public StorageType ParamStorageType { get; set; }
+    public bool IsReadOnly { get; set; }
+}
