@@ -1,0 +1,26 @@
+namespace BrilaZo.Wpf.Styles;
+
+/// <summary>
+/// The resources of a theme.
+/// </summary>
+internal interface IThemeResources
+{
+}
+
+internal enum ThemeType
+{
+    Light,
+    Dark
+}
+
+internal class CommonTheme : IThemeResources
+{
+}
+
+internal class LightTheme : IThemeResources
+{
+}
+
+internal class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,8 @@
+namespace BrilaZo.Wpf.Controls;
+
+/// <summary>
+/// Created by the preloader only so that this library loads early.
+/// </summary>
+public class Preload
+{
+}
