@@ -6,7 +6,7 @@ namespace BrilaZo.CommonControls.LoadFamilies
 {
     public class MultiSelectItemsWithColumnCaptions<T>: BindableBase
     {
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
 
         /// <summary>
         /// Captions are plain auto-properties, so changes made after binding are not announced.
@@ -19,7 +19,7 @@ namespace BrilaZo.CommonControls.LoadFamilies
         /// Only replacing the whole list raises a change notification; adding or removing entries
         /// does not.
         /// </summary>
-        public List<MultiSelectItemModel<T>>  Items
+        public List<SelectItemModel<T>>  Items
         {
             get {  return _items; }
             set {
