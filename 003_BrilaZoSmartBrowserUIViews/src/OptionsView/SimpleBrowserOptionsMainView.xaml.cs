@@ -1,4 +1,3 @@
-using BrilaZo.SmartBrowser.UI.Properties;
 using BrilaZo.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using BrilaZo.Wpf.Extensions.Base;
 using Autodesk.Revit.UI;

@@ -1,7 +1,6 @@
 using System;
 using BrilaZo.Wpf.Extensions.Base;
 using BrilaZo.SmartBrowser.Models.FamilyLibrary;
-using BrilaZo.Wpf.Extensions.Utilities;
 using System.Windows.Controls;
 
 namespace BrilaZo.SmartBrowser.UI.ViewModels.Browser.HelperViewModels
