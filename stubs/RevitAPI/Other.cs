@@ -18,8 +18,6 @@ namespace Autodesk.Revit.Attributes
 {
     public enum TransactionMode
     {
-        Manual,
-        ReadOnly
     }
 }
 

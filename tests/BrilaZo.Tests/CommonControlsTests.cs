@@ -55,7 +55,7 @@ public class CommonControlsTests
 
         Assert.Equal(9, JsonDeserializer<CategoryNameAndId>.DeserializeJson("{\"Name\": \"Roofs\", \"Id\": 9}").Id);
         Assert.Null(JsonDeserializer<CategoryNameAndId>.DeserializeJson("not json"));
-        var text = JsonDeserializer<CategoryNameAndId>.Serialize(new CategoryNameAndId("Floors", 4));
-        Assert.Equal(("Floors", 4L), (JsonDeserializer<CategoryNameAndId>.DeserializeJson(text).Name, JsonDeserializer<CategoryNameAndId>.DeserializeJson(text).Id));
+        var readBack = JsonDeserializer<CategoryNameAndId>.DeserializeJson(JsonDeserializer<CategoryNameAndId>.Serialize(new CategoryNameAndId("Floors", 4)));
+        Assert.Equal(("Floors", 4L), (readBack.Name, readBack.Id));
     }
 }
