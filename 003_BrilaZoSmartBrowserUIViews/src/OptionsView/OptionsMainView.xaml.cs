@@ -7,8 +7,8 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
     public partial class OptionsMainView : UserControl
     {
         /// <summary>
-        /// A failure in InitializeComponent is caught, so the control is still created, possibly
-        /// without its child controls.
+        /// A failure in InitializeComponent is passed on to the caller, so no empty or half-built
+        /// control is created.
         /// </summary>
         public OptionsMainView()
         {
@@ -18,6 +18,7 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }
