@@ -20,11 +20,11 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
         {
             LibraryTreeViewModel ctx = this.DataContext as LibraryTreeViewModel;
 
-            if (e.NewValue is LibraryLocation)
+            if (e.NewValue is LibraryLocation location)
             {
                 // Must run before the flag updates below, which read the options view model's
                 // state.
-                ctx.SetActiveLibraryLocation((LibraryLocation)e.NewValue);
+                ctx.SetActiveLibraryLocation(location);
 
                 ctx.OptionsMainVm.EnableOptionButton = ctx.OptionsMainVm.CanManageLibrary();
 
@@ -34,7 +34,7 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
 
                 // Shared libraries offer only the cloud-share removal; every other storage type
                 // offers removal from the local list.
-                if ((((LibraryLocation)e.NewValue).StorageType) == LibraryStorageType.Shared)
+                if (location.StorageType == LibraryStorageType.Shared)
                 {
                     ctx.OptionsMainVm.RemoveLocalFromListVisibility = Visibility.Collapsed;
                     ctx.OptionsMainVm.RemoveShareCloudVisibility = Visibility.Visible;

@@ -36,7 +36,7 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
             this.DialogResult = b;
             ViewModelBase viewModelBase = this.DataContext as ViewModelBase;
             if (viewModelBase != null)
-                viewModelBase.Close -= new Action<bool>(this.CloseView);
+                viewModelBase.Close -= this.CloseView;
             // Removed because this path already detached from the view model's Close event.
             Closed -= OptionsMainView_Closed;
             Close();
@@ -48,7 +48,7 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
         {
             ViewModelBase viewModelBase = this.DataContext as ViewModelBase;
             if (viewModelBase != null)
-                viewModelBase.Close -= new Action<bool>(this.CloseView);
+                viewModelBase.Close -= this.CloseView;
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Windows.Controls;
 
 namespace BrilaZo.CommonControls.UI.ItemsSelection
@@ -23,10 +22,9 @@ namespace BrilaZo.CommonControls.UI.ItemsSelection
 
         public void Execute(object parameter)
         {
-            var combo = (parameter as ComboBox);
             // A parameter that is not a ComboBox, or a DataContext that is not ICmbBoxRevit, falls
             // back to the constructor's view model.
-            var cmb = ((FrameworkElement)combo)?.DataContext as ICmbBoxRevit;
+            var cmb = (parameter as ComboBox)?.DataContext as ICmbBoxRevit;
             if (cmb != null)
             {
                 cmb.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
