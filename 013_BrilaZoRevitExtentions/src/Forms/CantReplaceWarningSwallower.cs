@@ -11,8 +11,6 @@ namespace BrilaZo.Revit.Extentions.Forms
         public FailureProcessingResult PreprocessFailures(
           FailuresAccessor failuresAccessor)
         {
-            List<FailureResolutionType> failureResolutionItems = new();
-            List<FailureMessageAccessor> resolvedFailures = new();
             IList<FailureMessageAccessor> failList = failuresAccessor.GetFailureMessages();
             string transactionName = failuresAccessor.GetTransactionName();
             Debug.Print("CantReplaceWarningSwallower tx {0}", transactionName);
