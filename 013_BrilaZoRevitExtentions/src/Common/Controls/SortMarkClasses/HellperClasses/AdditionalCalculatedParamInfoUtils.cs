@@ -2,7 +2,6 @@ using BrilaZo.BimCore.Enums;
 using BrilaZo.Revit.Extentions.Utilities;
 using BrilaZo.BimCore.Models.Parameters;
 using Autodesk.Revit.DB;
-using LanguageParamSource = BrilaZo.BimCore.Enums.ParameterSource;
 using ParameterInfo = BrilaZo.ElementExtentions.ParameterInfo;
 
 namespace BrilaZo.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
@@ -41,7 +40,7 @@ public static class AdditionalCalculatedParamInfoUtils
     /// </summary>
     public static ParameterInfo ConstructCreateSharedParamParameterInfo()
     {
-        ParameterInfo cacheParameterInfo = new(
+        return new ParameterInfo(
             TranslationUtilities.GetText(
                 "globalCaptionCreateNewSharedParameterItem",
                 "<Create New Shared Parameter>"),
@@ -50,7 +49,6 @@ public static class AdditionalCalculatedParamInfoUtils
                 Virtual = true,
                 Uid = CreateSharedParamGuid
             };
-        return cacheParameterInfo;
     }
     
     /// <summary>
@@ -63,7 +61,7 @@ public static class AdditionalCalculatedParamInfoUtils
             Uid = CalculatedSortMarkParamGuid,
             Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber",
                 "Sort Mark Number"),
-            Source = LanguageParamSource.CalculatedParameter,
+            Source = ParameterSource.CalculatedParameter,
             ParamStorageType = StorageType.Integer,
             IsReadOnly = true
         };
