@@ -12,14 +12,7 @@ namespace BrilaZo.SmartBrowser.UI.Views.OptionsView
         /// </summary>
         public OptionsMainView()
         {
-            try
-            {
-                this.InitializeComponent();
-            }
-            catch (System.Exception)
-            {
-                throw;
-            }
+            this.InitializeComponent();
         }
     }
 }
